@@ -53,8 +53,7 @@ public class dilayari : MonoBehaviour {
 		dilsayisi = PlayerPrefs.GetInt ("dilayari");
 			// Code 1, stored by the turkce button. While a valid code is stored, these labels are
 			// rewritten every frame, so text put on them by any other script is replaced on the
-			// next frame. A label assigned in one branch but left out of another keeps the
-			// previous language's text after a switch to that other language.
+			// next frame.
 			if(dilsayisi == 1){
 			dilayarii.text = "Oyun Dili";
 			baslatbir.text= "Oyunu  Baslat";
@@ -67,7 +66,8 @@ public class dilayari : MonoBehaviour {
 			anamenu4.text = "Ana Menu";
 			yenidenbaslat2.text = "Yeniden Baslat";
 			oyunadevamet.text = "Oyuna Devam Et";
-			oyunadevamet.text = "Oyuna Devam Et";
+			oyunadevamet2.text = "Oyuna Devam Et";
+			sonrakibolum.text = "Sonraki Bolum";
 			skorpaylas.text = "Yeniden Baslat";
 			tebrikler.text = "Tebrikler"; 
 			tekrardene.text = "Tekrar Dene";
@@ -104,7 +104,7 @@ public class dilayari : MonoBehaviour {
 			Ayarlar2.text = "设置";
 			anamenu4.text = "主菜单";
 			yenidenbaslat2.text = "Y重新开始";
-			oyunadevamet.text = "遊戲繼續";
+			oyunadevamet2.text = "遊戲繼續";
 			yardimhayattakalmamodu.text = "生存";
 			yardimsenaryomodu.text = "的情景";
 			yardimhayattakalmamoduic.text = "How much will you be able to click on stars, which get faster for every second during 30 seconds? Red stars will decrease your points.";
@@ -133,7 +133,7 @@ public class dilayari : MonoBehaviour {
 				Ayarlar2.text = "Einstellungen";
 				anamenu4.text = "Hauptmenü";
 				yenidenbaslat2.text = "Neustart";
-				oyunadevamet.text = "Spiele Fortsetzungs";
+				oyunadevamet2.text = "Spiele Fortsetzungs";
 				yardimhayattakalmamodu.text = "Überleben";
 				yardimsenaryomodu.text = "Szenario";
 				yardimhayattakalmamoduic.text = "How much will you be able to click on stars, which get faster for every second during 30 seconds? Red stars will decrease your points.";
@@ -162,7 +162,7 @@ public class dilayari : MonoBehaviour {
 					Ayarlar2.text = "Settings";
 					anamenu4.text = "Main Menu";
 					yenidenbaslat2.text = "Restart";
-					oyunadevamet.text = "Resume";
+					oyunadevamet2.text = "Resume";
 					yardimhayattakalmamodu.text = "Survival";
 					yardimsenaryomodu.text = "Scenario";
 					yardimhayattakalmamoduic.text = "How much will you be able to click on stars, which get faster for every second during 30 seconds? Red stars will decrease your points.";
@@ -191,7 +191,7 @@ public class dilayari : MonoBehaviour {
 						Ayarlar2.text = "Paramètres";
 						anamenu4.text = "Redémarrer";
 						yenidenbaslat2.text = "Redémarrer";
-						oyunadevamet.text = "Jeux Continuer";
+						oyunadevamet2.text = "Jeux Continuer";
 						yardimhayattakalmamodu.text = "Survie";
 						yardimsenaryomodu.text = "Scénario";
 						yardimhayattakalmamoduic.text = "How much will you be able to click on stars, which get faster for every second during 30 seconds? Red stars will decrease your points.";
@@ -220,7 +220,7 @@ public class dilayari : MonoBehaviour {
 							Ayarlar2.text = "Configuración";
 							anamenu4.text = "Menú Principal";
 							yenidenbaslat2.text = "Reiniciar";
-							oyunadevamet.text = "Juegos Continuar";
+							oyunadevamet2.text = "Juegos Continuar";
 							yardimhayattakalmamodu.text = "Supervivencia";
 							yardimsenaryomodu.text = "Escenario";
 							yardimhayattakalmamoduic.text = "How much will you be able to click on stars, which get faster for every second during 30 seconds? Red stars will decrease your points.";
@@ -249,7 +249,7 @@ public class dilayari : MonoBehaviour {
 								Ayarlar2.text = "Definições";
 								anamenu4.text = "Menu Principal";
 								yenidenbaslat2.text = "Reiniciar";
-								oyunadevamet.text = "Jogos Continue";
+								oyunadevamet2.text = "Jogos Continue";
 								yardimhayattakalmamodu.text = "Sobrevivência";
 								yardimsenaryomodu.text = "Cenário";
 								yardimhayattakalmamoduic.text = "How much will you be able to click on stars, which get faster for every second during 30 seconds? Red stars will decrease your points.";
@@ -279,7 +279,7 @@ public class dilayari : MonoBehaviour {
 									Ayarlar.text = "Настройки";
 									Ayarlar2.text = "Настройки";
 									yenidenbaslat2.text = "Перезагрузкаt";
-									oyunadevamet.text = "Игры Продолжить";
+									oyunadevamet2.text = "Игры Продолжить";
 									yardimhayattakalmamodu.text = "Выживание";
 									yardimsenaryomodu.text = "Сценарий";
 									yardimhayattakalmamoduic.text = "How much will you be able to click on stars, which get faster for every second during 30 seconds? Red stars will decrease your points.";

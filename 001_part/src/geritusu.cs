@@ -24,9 +24,9 @@ public class geritusu : MonoBehaviour {
 		sayac -= Time.deltaTime * 1000;
 		if(sayac <= 0){
 			if (Input.GetKeyDown (KeyCode.Escape)) {
-				// Quits only when help, scores and settings are all inactive; otherwise the checks
-				// below reload "Bolum1".
-				if (!yardim.activeSelf && !skorlar.activeInHierarchy && !ayarlar.activeSelf) {
+				// Quits only on the main menu: the menu panel shows and help, scores and settings
+				// are all inactive; otherwise the checks below reload "Bolum1".
+				if (menu.activeSelf && !yardim.activeSelf && !skorlar.activeInHierarchy && !ayarlar.activeSelf) {
 					Application.Quit ();
 					Debug.Log("Quit");
 				}

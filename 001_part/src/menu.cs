@@ -42,6 +42,7 @@ public class menu : MonoBehaviour
     public string kontroll2;
     public GameObject yardim;
     public GameObject yardimic;
+    private bool dinleyicilerEklendi;
     // Use this for initialization
     void Start()
     {
@@ -97,8 +98,9 @@ public class menu : MonoBehaviour
         // drawn; values outside 1 to 8 leave the title as it was.
         dilsayisi = PlayerPrefs.GetInt("dilayari");
 
-        // These listeners are added again on every frame and never removed, so one click runs each
-        // handler once per frame the menu has been alive, and the count keeps growing.
+        // The listeners are added once, on the first Update, so one click runs each handler once.
+        if (dinleyicilerEklendi) return;
+        dinleyicilerEklendi = true;
         girisekranıbaslat.onClick.AddListener(delegate
         {
             obj_hayattakalmamodubaslat.SetActive(true);

@@ -10,6 +10,7 @@ public class sonrakibolum : MonoBehaviour
     public int bolum;
     private static UnityAction aa;
     public float sayac = 2;
+    private bool dinleyiciEklendi;
 
     void Start()
     {
@@ -19,18 +20,18 @@ public class sonrakibolum : MonoBehaviour
     void Update()
     {
         sayac -= Time.deltaTime;
-        if (sayac <= 0)
+        if (sayac <= 0 && !dinleyiciEklendi)
         {
 
-            // A new listener is added every 2 seconds, so a click runs the handler once for each
-            // listener added so far.
+            // The listener is added once, after 2 seconds, so a click runs the handler once.
+            dinleyiciEklendi = true;
             MyButton7.onClick.AddListener(delegate
             {
+                // The flag tells the menu to open straight into story mode; it is set before the
+                // save call, so it is on disk even if the app is killed after the click.
+                PlayerPrefs.SetInt("sonrakibolumkontrol", 1);
                 PlayerPrefs.Save();
                 Application.LoadLevel("Bolum1");
-                // The flag is set after the save call, so it is only written to disk when
-                // PlayerPrefs next saves; it tells the menu to open straight into story mode.
-                PlayerPrefs.SetInt("sonrakibolumkontrol", 1);
 
             });
             sayac = 2;
