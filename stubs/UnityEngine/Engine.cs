@@ -34,8 +34,7 @@ namespace UnityEngine {
 		static readonly System.Random generator = new System.Random();
 		// Takes min and never max; with min above max, a value above max up to min.
 		public static int Range(int min, int max) {
-			if (min == max) return min;
-			return min < max ? generator.Next(min, max) : generator.Next(max + 1, min + 1);
+			return min <= max ? generator.Next(min, max) : generator.Next(max + 1, min + 1);
 		}
 	}
 

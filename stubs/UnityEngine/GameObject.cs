@@ -5,7 +5,7 @@ namespace UnityEngine {
 	public class GameObject {
 		public string name;
 		public readonly Transform transform;
-		readonly List<Component> components = new List<Component>();
+		internal readonly List<Component> components = new List<Component>();
 		bool active = true;
 
 		public GameObject(string name) {
@@ -26,7 +26,6 @@ namespace UnityEngine {
 		}
 
 		public T GetComponent<T>() where T : Component => (T)components.Find(c => c is T);
-		internal List<Component> Components => components;
 
 		// Like Unity's, finds only an object that is active in the hierarchy.
 		public static GameObject Find(string name) => Host.objects.Find(o => o.name == name && o.activeInHierarchy);

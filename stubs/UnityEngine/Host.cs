@@ -31,7 +31,7 @@ namespace UnityEngine {
 			Time.deltaTime = seconds * Time.timeScale;
 			var scripts = new List<MonoBehaviour>();
 			foreach (var o in objects.ToArray())
-				foreach (var c in o.Components) if (c is MonoBehaviour m) scripts.Add(m);
+				foreach (var c in o.components) if (c is MonoBehaviour m) scripts.Add(m);
 			foreach (var m in scripts)
 				if (!m.started && m.gameObject.activeInHierarchy) { m.started = true; Call(m, "Start"); }
 			foreach (var m in scripts)
@@ -47,7 +47,7 @@ namespace UnityEngine {
 		public static void Click(GameObject o) {
 			var button = o.GetComponent<UI.Button>();
 			if (button != null) button.onClick.Invoke();
-			else foreach (var c in o.Components) if (c is MonoBehaviour) Call(c, "OnMouseUp");
+			else foreach (var c in o.components) if (c is MonoBehaviour) Call(c, "OnMouseUp");
 		}
 
 		// GetKeyDown sees the key in the next frame.
