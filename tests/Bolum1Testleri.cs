@@ -44,6 +44,10 @@ public class Bolum1Testleri {
 		Assert.Equal("Oyun Dili", d.dilayarii.text);
 		Assert.Equal("Sonraki Bolum", d.sonrakibolum.text);
 		Assert.Equal("Oyuna Devam Et", d.oyunadevamet2.text);
+		Komut("click fransızca");
+		Assert.Equal("Menu Principal", d.anamenu3.text);
+		Assert.Equal("Menu Principal", d.anamenu4.text);
+		Assert.Equal("Chapitre Suivant", d.sonrakibolum.text);
 	}
 
 	[Fact]

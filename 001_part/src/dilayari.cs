@@ -178,9 +178,9 @@ public class dilayari : MonoBehaviour {
 						yenidenbaslat.text = "Redémarrer";
 						Yardim.text = "Aider";
 						Yardim2.text = "Aider";
-						anamenu3.text = "Redémarrer";
+						anamenu3.text = "Menu Principal";
 						oyunadevamet.text = "Jeux Continuer";
-						sonrakibolum.text = "Garder le jeu";
+						sonrakibolum.text = "Chapitre Suivant";
 						skorpaylas.text = "Redémarrer";
 						tebrikler.text = "Félicitations"; 
 						tekrardene.text = "De nouveau";
@@ -189,7 +189,7 @@ public class dilayari : MonoBehaviour {
 						Skorlar2.text = "Scores";
 						Ayarlar.text = "Paramètres";
 						Ayarlar2.text = "Paramètres";
-						anamenu4.text = "Redémarrer";
+						anamenu4.text = "Menu Principal";
 						yenidenbaslat2.text = "Redémarrer";
 						oyunadevamet2.text = "Jeux Continuer";
 						yardimhayattakalmamodu.text = "Survie";
