@@ -29,11 +29,11 @@ public class rasgelegoster : MonoBehaviour
             if (sayac <= 0)
             {
 
-                int sayi1 = Random.Range(-144, 144);
+                int x = Random.Range(-144, 144);
                 // Random.Range with its bounds in this order still returns a value between -268
                 // and 200.
-                int sayi2 = Random.Range(200, -268);
-                transform.localPosition = new Vector3(sayi1, sayi2, -49);
+                int y = Random.Range(200, -268);
+                transform.localPosition = new Vector3(x, y, -49);
                 // After the first jump the interval is the level-adjusted value; the first jump
                 // happens after 1 ms.
                 sayac = sayacdegisken;

@@ -14,9 +14,9 @@ public class senaryoyildiz2 : MonoBehaviour
     }
     void OnMouseUp()
     {
-        int sayi1 = Random.Range(5, 10);
+        int x = Random.Range(5, 10);
         // The integer range is exclusive at one end, so y lands in 22 to 28 and x in 5 to 9.
-        int sayi2 = Random.Range(28, 21);
-        transform.localPosition = new Vector3(sayi1, sayi2, -41f);
+        int y = Random.Range(28, 21);
+        transform.localPosition = new Vector3(x, y, -41f);
     }
 }
